@@ -1,0 +1,10 @@
+public class GoodsItem
+{
+	public int goodsID;
+	public int count;
+	public int modelID;
+
+	public GoodsItem()
+	{
+	}
+}
