@@ -1,0 +1,7 @@
+using UnityEngine;
+
+// Shows an image from the net in its UITexture.
+public class ShowNetImage : MonoBehaviour
+{
+    public UITexture Texture;
+}
