@@ -16,13 +16,14 @@ public static class Example
 
         int width = (args.Length > 0 ? args[0] : null).SafeToInt32(64);
         int height = (args.Length > 1 ? args[1] : null).SafeToInt32(64);
+        Texture texture = new Texture { width = width, height = height };
         UISprite sprite = new GameObject().AddComponent<UISprite>();
-        sprite.mainTexture = new Texture { width = width, height = height };
+        sprite.mainTexture = texture;
         sprite.transform.localPosition = new Vector3(10.4f, 20.6f, 0);
         GameObject netImage = new GameObject();
         ShowNetImage image = netImage.AddComponent<ShowNetImage>();
         image.Texture = netImage.AddComponent<UITexture>();
-        image.Texture.mainTexture = new Texture { width = width, height = height };
+        image.Texture.mainTexture = texture;
         sprite.xMakePerfect();
         image.xMakePerfect();
         Vector3 pos = sprite.transform.localPosition;
