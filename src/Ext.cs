@@ -62,7 +62,7 @@ public static class U3DExt
     {
         Vector3 pos = sprite.transform.localPosition;
         sprite.MakePixelPerfect();
-        sprite.transform.localPosition = new Vector3(pos.x, pos.y, pos.z);
+        sprite.transform.localPosition = pos;
     }
 
     // ReSharper disable once InconsistentNaming
